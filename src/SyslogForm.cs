@@ -78,6 +78,9 @@ namespace SyslogForwarder
         public SyslogForm()
         {
             InitializeComponent();
+            // Mono raises Load before the window exists; creating it here keeps the reading
+            // threads' InvokeRequired true, so the tables are built on this thread.
+            CreateHandle();
 
             // A row index of -1 means nothing is selected, and the delete handlers check for it.
             // 514 is the port used when the text box is left empty, as the default label says.
