@@ -781,7 +781,7 @@ namespace SyslogForwarder
             // 
             this.ViewLogLabel.ActiveLinkColor = System.Drawing.Color.DarkGray;
             this.ViewLogLabel.AutoSize = true;
-            this.ViewLogLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ViewLogLabel.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.ViewLogLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ViewLogLabel.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.ViewLogLabel.LinkColor = System.Drawing.Color.WhiteSmoke;

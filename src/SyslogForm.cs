@@ -1759,8 +1759,9 @@ namespace SyslogForwarder
                 if (File.Exists(filePath))
                 {
                     // The log opens in Notepad. A missing file is reported instead of launching
-                    // the editor.
-                    System.Diagnostics.Process.Start("notepad.exe", filePath);
+                    // the editor. The path is quoted so that it arrives whole, backslashes included
+                    // under Mono.
+                    System.Diagnostics.Process.Start("notepad.exe", "\"" + filePath + "\"");
                 }
                 else
                 {
