@@ -76,11 +76,6 @@ namespace SyslogForwarder.Tests
         /// </summary>
         public static List<string> Click(Form form, string handler, object sender = null, EventArgs args = null, Action<AddServerForm> fill = null)
         {
-            return Answer(() => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sender, args ?? EventArgs.Empty }), fill);
-        }
-
-        public static List<string> Answer(Action action, Action<AddServerForm> fill = null)
-        {
             List<string> messages = new List<string>();
             HashSet<Form> answered = new HashSet<Form>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
@@ -112,7 +107,7 @@ namespace SyslogForwarder.Tests
                 }
             };
             timer.Start();
-            action();
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sender, args ?? EventArgs.Empty });
             timer.Stop();
             timer.Dispose();
             return messages;
