@@ -155,7 +155,7 @@ namespace SyslogForwarder
         private void StartSysLogForwarder()
         {
             string appPath = Application.StartupPath + "/log/";
-            appPath.Replace("\\", "/");
+            appPath = appPath.Replace("\\", "/");
             string checkFile = appPath + "relaylog-old.out";
             string logFile = appPath + "relaylog.out";
             // The port travels as the first argument, the one the import names argc. This thread
@@ -760,7 +760,10 @@ namespace SyslogForwarder
             }
             catch (Exception)
             {
-                sr.Close();
+                if (sr != null)
+                {
+                    sr.Close();
+                }
                 if (gv_forwardArrayList.Count == 0)
                 {
                     gv_forwardArrayList.Add("None/");
@@ -817,7 +820,10 @@ namespace SyslogForwarder
             }
             catch (Exception)
             {
-                sr.Close();
+                if (sr != null)
+                {
+                    sr.Close();
+                }
 
                 if (gv_allowArrayList.Count == 0)
                 {
@@ -876,7 +882,10 @@ namespace SyslogForwarder
             }
             catch (Exception)
             {
-                sr.Close();
+                if (sr != null)
+                {
+                    sr.Close();
+                }
                 if (gv_denyArrayList.Count == 0)
                 {
                     gv_denyArrayList.Add("None");
@@ -970,7 +979,7 @@ namespace SyslogForwarder
                             ListForwardServer();
                         }
                     }
-                    else if (AllowListTable.Height >= 20)
+                    else if (ForwardListTable.Height >= 20)
                     {
                         AddServerForm.customMessageBox("Please select a server");
                     }
@@ -1069,7 +1078,7 @@ namespace SyslogForwarder
                             ListDenyServer();
                         }
                     }
-                    else if (AllowListTable.Height >= 20)
+                    else if (DenyListTable.Height >= 20)
                     {
                         AddServerForm.customMessageBox("Please select a device");
                     }
@@ -1173,6 +1182,7 @@ namespace SyslogForwarder
             measureLabel = g.MeasureString("Stop", StopButton.Font);
             gv_stopPointX = Convert.ToInt32((StopButton.Width - measureLabel.Width) / 2);
             gv_stopPointY = Convert.ToInt32((StopButton.Height - measureLabel.Height) / 2);
+            g.Dispose();
 
             // Each thread fills a different list and rebuilds through Invoke, so the three loads
             // do not share state.
@@ -1198,7 +1208,11 @@ namespace SyslogForwarder
             Rectangle mainRect = new Rectangle(1, 1, this.Width - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d)), this.Height - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d)));
 
             // A separator line is drawn two scaled pixels above the status panel.
-            e.Graphics.DrawLine(new Pen(Color.FromArgb(118, 136, 150)), new Point(StatusPanel.Location.X, StatusPanel.Location.Y - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))), new Point(StatusPanel.Width, StatusPanel.Location.Y - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))));
+            Pen pen = new Pen(Color.FromArgb(118, 136, 150));
+            e.Graphics.DrawLine(pen, new Point(StatusPanel.Location.X, StatusPanel.Location.Y - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))), new Point(StatusPanel.Width, StatusPanel.Location.Y - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))));
+            pen.Dispose();
+            tBrush.Dispose();
+            path.Dispose();
         }
 
         private void ForwardPanel_Paint(object sender, PaintEventArgs e)
@@ -1216,9 +1230,16 @@ namespace SyslogForwarder
             GraphicsPath region = AddServerForm.DrawcurvedRectangle(rect, 4, true);
 
             LinearGradientBrush lgb = new LinearGradientBrush(new Point(0, 0), new Point(0, rect.Height), upperGradient, lowerGradient);
+            Pen pen = new Pen(Color.FromArgb(166, 173, 181));
+            SolidBrush textBrush = new SolidBrush(Color.WhiteSmoke);
             gr.FillPath(lgb, path);
-            gr.DrawPath(new Pen(Color.FromArgb(166, 173, 181)), path);
-            gr.DrawString(labelText, ForwardAddLabel.Font, new SolidBrush(Color.WhiteSmoke), new Point(x, y));
+            gr.DrawPath(pen, path);
+            gr.DrawString(labelText, ForwardAddLabel.Font, textBrush, new Point(x, y));
+            textBrush.Dispose();
+            pen.Dispose();
+            lgb.Dispose();
+            region.Dispose();
+            path.Dispose();
         }
 
         private void ForwardAddLabel_Paint(object sender, PaintEventArgs e)
@@ -1238,7 +1259,7 @@ namespace SyslogForwarder
 
         private void StopButton_Paint(object sender, PaintEventArgs e)
         {
-            DrawCurvedLabel(e.Graphics, "Stop", gv_startPointX, gv_startPointY, Color.FromArgb(83, 148, 200), Color.FromArgb(49, 93, 128), StartButton.ClientRectangle);
+            DrawCurvedLabel(e.Graphics, "Stop", gv_stopPointX, gv_stopPointY, Color.FromArgb(83, 148, 200), Color.FromArgb(49, 93, 128), StopButton.ClientRectangle);
         }
 
         #region Button MouseEvents
@@ -1249,54 +1270,63 @@ namespace SyslogForwarder
             // until the next Paint, which redraws the normal colours.
             Graphics gr = ForwardAddLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Add", gv_addPointX, gv_addPointY, Color.FromArgb(80, 90, 99), Color.FromArgb(45, 51, 55), ForwardAddLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void ForwardAddLabel_MouseHover(object sender, EventArgs e)
         {
             Graphics gr = ForwardAddLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Add", gv_addPointX, gv_addPointY, Color.FromArgb(79, 88, 96), Color.FromArgb(107, 120, 130), ForwardAddLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void ForwardAddLabel_MouseLeave(object sender, EventArgs e)
         {
             Graphics gr = ForwardAddLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Add", gv_addPointX, gv_addPointY, Color.FromArgb(87, 97, 106), Color.FromArgb(72, 81, 88), ForwardAddLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void AllowAddLabel_MouseDown(object sender, MouseEventArgs e)
         {
             Graphics gr = AllowAddLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Add", gv_addPointX, gv_addPointY, Color.FromArgb(80, 90, 99), Color.FromArgb(45, 51, 55), AllowAddLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void AllowAddLabel_MouseHover(object sender, EventArgs e)
         {
             Graphics gr = AllowAddLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Add", gv_addPointX, gv_addPointY, Color.FromArgb(79, 88, 96), Color.FromArgb(107, 120, 130), AllowAddLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void AllowAddLabel_MouseLeave(object sender, EventArgs e)
         {
             Graphics gr = AllowAddLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Add", gv_addPointX, gv_addPointY, Color.FromArgb(87, 97, 106), Color.FromArgb(72, 81, 88), AllowAddLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void DisallowAddLabel_MouseDown(object sender, MouseEventArgs e)
         {
             Graphics gr = DisallowAddLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Add", gv_addPointX, gv_addPointY, Color.FromArgb(80, 90, 99), Color.FromArgb(45, 51, 55), DisallowAddLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void DisallowAddLabel_MouseHover(object sender, EventArgs e)
         {
             Graphics gr = DisallowAddLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Add", gv_addPointX, gv_addPointY, Color.FromArgb(79, 88, 96), Color.FromArgb(107, 120, 130), DisallowAddLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void DisallowAddLabel_MouseLeave(object sender, EventArgs e)
         {
             Graphics gr = DisallowAddLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Add", gv_addPointX, gv_addPointY, Color.FromArgb(87, 97, 106), Color.FromArgb(72, 81, 88), DisallowAddLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void closePicBox_MouseDown(object sender, MouseEventArgs e)
@@ -1436,9 +1466,14 @@ namespace SyslogForwarder
             GraphicsPath path = new GraphicsPath();
             path.AddRectangle(PortNumberPanel.ClientRectangle);
             e.Graphics.FillPath(tBrush, path);
+            path.Dispose();
             path = AddServerForm.DrawcurvedRectangle(mainRect, Convert.ToInt32(2 * Convert.ToInt32((FormHeaderPanel.Height / 45d))), true);
-            e.Graphics.DrawPath(new Pen(Color.FromArgb(118, 136, 150)), path);
-            e.Graphics.DrawRectangle(new Pen(Color.FromArgb(118, 136, 150)), PortNumberTextBox.Location.X - 1, PortNumberTextBox.Location.Y - 1, PortNumberTextBox.Width + 2, PortNumberTextBox.Height + 2);
+            Pen pen = new Pen(Color.FromArgb(118, 136, 150));
+            e.Graphics.DrawPath(pen, path);
+            e.Graphics.DrawRectangle(pen, PortNumberTextBox.Location.X - 1, PortNumberTextBox.Location.Y - 1, PortNumberTextBox.Width + 2, PortNumberTextBox.Height + 2);
+            pen.Dispose();
+            tBrush.Dispose();
+            path.Dispose();
         }
 
         #region Paint Methods
@@ -1450,7 +1485,11 @@ namespace SyslogForwarder
             path.AddRectangle(FormHeaderPanel.ClientRectangle);
             e.Graphics.FillPath(tBrush, path);
 
-            e.Graphics.DrawLine(new Pen(Color.FromArgb(118, 136, 150)), new Point(FormHeaderPanel.Location.X - 10, FormHeaderPanel.Height - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))), new Point(FormHeaderPanel.Width + 10, FormHeaderPanel.Height - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))));
+            Pen pen = new Pen(Color.FromArgb(118, 136, 150));
+            e.Graphics.DrawLine(pen, new Point(FormHeaderPanel.Location.X - 10, FormHeaderPanel.Height - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))), new Point(FormHeaderPanel.Width + 10, FormHeaderPanel.Height - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))));
+            pen.Dispose();
+            tBrush.Dispose();
+            path.Dispose();
         }
 
         private void FormFooterPanel_Paint(object sender, PaintEventArgs e)
@@ -1460,7 +1499,11 @@ namespace SyslogForwarder
             path.AddRectangle(FormFooterPanel.ClientRectangle);
             e.Graphics.FillPath(tBrush, path);
 
-            e.Graphics.DrawLine(new Pen(Color.FromArgb(118, 136, 150)), new Point(FormFooterPanel.Location.X - 10, Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))), new Point(FormFooterPanel.Width + 10, Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))));
+            Pen pen = new Pen(Color.FromArgb(118, 136, 150));
+            e.Graphics.DrawLine(pen, new Point(FormFooterPanel.Location.X - 10, Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))), new Point(FormFooterPanel.Width + 10, Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))));
+            pen.Dispose();
+            tBrush.Dispose();
+            path.Dispose();
         }
 
         #endregion
@@ -1493,10 +1536,12 @@ namespace SyslogForwarder
                     }
                     else
                     {
+                        b.Dispose();
                         b = new SolidBrush(Color.WhiteSmoke);
                         g.FillRectangle(b, r);
                     }
                 }
+                b.Dispose();
             }
             catch
             {
@@ -1530,10 +1575,12 @@ namespace SyslogForwarder
                     }
                     else
                     {
+                        b.Dispose();
                         b = new SolidBrush(Color.WhiteSmoke);
                         g.FillRectangle(b, r);
                     }
                 }
+                b.Dispose();
             }
             catch
             {
@@ -1566,10 +1613,12 @@ namespace SyslogForwarder
                     }
                     else
                     {
+                        b.Dispose();
                         b = new SolidBrush(Color.WhiteSmoke);
                         g.FillRectangle(b, r);
                     }
                 }
+                b.Dispose();
             }
             catch
             {
@@ -1580,84 +1629,98 @@ namespace SyslogForwarder
         {
             Graphics gr = ForwardDeleteLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Delete", gv_deletePointX, gv_deletePointY, Color.FromArgb(61, 8, 8), Color.FromArgb(125, 49, 49), ForwardDeleteLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void ForwardDeleteLabel_MouseHover(object sender, EventArgs e)
         {
             Graphics gr = ForwardDeleteLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Delete", gv_deletePointX, gv_deletePointY, Color.FromArgb(177, 39, 39), Color.FromArgb(117, 72, 72), ForwardDeleteLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void ForwardDeleteLabel_MouseLeave(object sender, EventArgs e)
         {
             Graphics gr = ForwardDeleteLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Delete", gv_deletePointX, gv_deletePointY, Color.FromArgb(114, 72, 72), Color.FromArgb(132, 57, 57), ForwardDeleteLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void AllowDeleteLabel_MouseDown(object sender, MouseEventArgs e)
         {
             Graphics gr = AllowDeleteLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Delete", gv_deletePointX, gv_deletePointY, Color.FromArgb(61, 8, 8), Color.FromArgb(125, 49, 49), AllowDeleteLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void AllowDeleteLabel_MouseHover(object sender, EventArgs e)
         {
             Graphics gr = AllowDeleteLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Delete", gv_deletePointX, gv_deletePointY, Color.FromArgb(177, 39, 39), Color.FromArgb(117, 72, 72), AllowDeleteLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void AllowDeleteLabel_MouseLeave(object sender, EventArgs e)
         {
             Graphics gr = AllowDeleteLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Delete", gv_deletePointX, gv_deletePointY, Color.FromArgb(114, 72, 72), Color.FromArgb(132, 57, 57), AllowDeleteLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void DisallowDeletLabel_MouseDown(object sender, MouseEventArgs e)
         {
             Graphics gr = DisallowDeletLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Delete", gv_deletePointX, gv_deletePointY, Color.FromArgb(61, 8, 8), Color.FromArgb(125, 49, 49), DisallowDeletLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void DisallowDeletLabel_MouseHover(object sender, EventArgs e)
         {
             Graphics gr = DisallowDeletLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Delete", gv_deletePointX, gv_deletePointY, Color.FromArgb(177, 39, 39), Color.FromArgb(117, 72, 72), DisallowDeletLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void DisallowDeletLabel_MouseLeave(object sender, EventArgs e)
         {
             Graphics gr = DisallowDeletLabel.CreateGraphics();
             DrawCurvedLabel(gr, "Delete", gv_deletePointX, gv_deletePointY, Color.FromArgb(114, 72, 72), Color.FromArgb(132, 57, 57), DisallowDeletLabel.ClientRectangle);
+            gr.Dispose();
         }
 
         private void StartButton_MouseDown(object sender, MouseEventArgs e)
         {
             Graphics gr = StartButton.CreateGraphics();
             DrawCurvedLabel(gr, "Start", gv_startPointX, gv_startPointY, Color.FromArgb(1, 92, 166), Color.FromArgb(4, 44, 76), StartButton.ClientRectangle);
+            gr.Dispose();
         }
 
         private void StartButton_MouseHover(object sender, EventArgs e)
         {
             Graphics gr = StartButton.CreateGraphics();
             DrawCurvedLabel(gr, "Start", gv_startPointX, gv_startPointY, Color.FromArgb(45, 86, 118), Color.FromArgb(86, 153, 206), StartButton.ClientRectangle);
+            gr.Dispose();
         }
 
         private void StartButton_MouseLeave(object sender, EventArgs e)
         {
             Graphics gr = StartButton.CreateGraphics();
             DrawCurvedLabel(gr, "Start", gv_startPointX, gv_startPointY, Color.FromArgb(83, 148, 200), Color.FromArgb(49, 93, 128), StartButton.ClientRectangle);
+            gr.Dispose();
         }
 
         private void StopButton_MouseDown(object sender, MouseEventArgs e)
         {
             Graphics gr = StopButton.CreateGraphics();
             DrawCurvedLabel(gr, "Stop", gv_stopPointX, gv_stopPointY, Color.FromArgb(1, 92, 166), Color.FromArgb(4, 44, 76), StopButton.ClientRectangle);
+            gr.Dispose();
         }
 
         private void StopButton_MouseHover(object sender, EventArgs e)
         {
             Graphics gr = StopButton.CreateGraphics();
             DrawCurvedLabel(gr, "Stop", gv_stopPointX, gv_stopPointY, Color.FromArgb(45, 86, 118), Color.FromArgb(86, 153, 206), StopButton.ClientRectangle);
+            gr.Dispose();
         }
 
         private void RefreshPicBoxpicBox_MouseDown(object sender, MouseEventArgs e)
@@ -1678,7 +1741,8 @@ namespace SyslogForwarder
         private void StopButton_MouseLeave(object sender, EventArgs e)
         {
             Graphics gr = StopButton.CreateGraphics();
-            DrawCurvedLabel(gr, "Stop", gv_startPointX, gv_startPointY, Color.FromArgb(83, 148, 200), Color.FromArgb(49, 93, 128), StartButton.ClientRectangle);
+            DrawCurvedLabel(gr, "Stop", gv_stopPointX, gv_stopPointY, Color.FromArgb(83, 148, 200), Color.FromArgb(49, 93, 128), StopButton.ClientRectangle);
+            gr.Dispose();
         }
 
         private void DownloadLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -1747,6 +1811,7 @@ namespace SyslogForwarder
         {
             Brush bg = new SolidBrush(Color.FromArgb(95, 105, 114));
             e.Graphics.FillRectangle(bg, this.StatusPanel.ClientRectangle);
+            bg.Dispose();
         }
 
         private void ViewLogLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

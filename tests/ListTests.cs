@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace SyslogForwarder.Tests
@@ -28,13 +30,30 @@ namespace SyslogForwarder.Tests
         }
 
         [Fact]
-        public void Load_ShowsPlaceholdersForMissingFilesAndStopsAtABrokenHostsLine()
+        public void Load_ShowsPlaceholdersForMissingOrLockedFilesAndStopsAtABrokenHostsLine()
         {
             using (SyslogForm form = Ui.Open(null, null, null))
             {
                 Assert.Equal(new[] { "None/" }, Ui.Rows(form, "ForwardListTable"));
                 Assert.Equal(new[] { "From all devices" }, Ui.Rows(form, "AllowListTable"));
                 Assert.Equal(new[] { "None" }, Ui.Rows(form, "DenyListTable"));
+            }
+            // Files that exist but cannot be opened give the placeholders too.
+            List<FileStream> locks = new[] { "hosts.txt", "Allow.txt", "Disallow.txt" }.Select(name => File.Open(Path.Combine(Ui.Dir, name), FileMode.Create, FileAccess.ReadWrite, FileShare.None)).ToList();
+            try
+            {
+                using (SyslogForm form = new SyslogForm())
+                {
+                    form.Show();
+                    Ui.Wait(() => Ui.Rows(form, "ForwardListTable").Count > 0 && Ui.Rows(form, "AllowListTable").Count > 0 && Ui.Rows(form, "DenyListTable").Count > 0);
+                    Assert.Equal(new[] { "None/" }, Ui.Rows(form, "ForwardListTable"));
+                    Assert.Equal(new[] { "From all devices" }, Ui.Rows(form, "AllowListTable"));
+                    Assert.Equal(new[] { "None" }, Ui.Rows(form, "DenyListTable"));
+                }
+            }
+            finally
+            {
+                locks.ForEach(stream => stream.Dispose());
             }
             using (SyslogForm form = Ui.Open("alpha 514\nbroken\nbeta 1514\n", "", ""))
             {
