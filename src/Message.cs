@@ -36,6 +36,7 @@ namespace SyslogForwarder
             // text give (75 - 20) / 2 = 27.5, which Convert.ToInt32 rounds to the even value 28.
             gv_okPointX = Convert.ToInt32((OkButton.Width - size.Width) / 2.0F);
             gv_okPointY = Convert.ToInt32((OkButton.Height - size.Height) / 2.0F);
+            gr.Dispose();
         }
 
         private void ClosePicBox_Click(object sender, EventArgs e)
@@ -57,9 +58,13 @@ namespace SyslogForwarder
 
             // Height / 30.0 is 1 at the designed 30 px header, so the separator sits at y = 28 and
             // scales with the panel. It runs 10 px past both edges so no gap shows at the ends.
-            e.Graphics.DrawLine(new Pen(Color.FromArgb(118, 136, 150)), new Point(MessageHeaderPanel.Location.X - 10, 
+            Pen pen = new Pen(Color.FromArgb(118, 136, 150));
+            e.Graphics.DrawLine(pen, new Point(MessageHeaderPanel.Location.X - 10, 
                 MessageHeaderPanel.Height - Convert.ToInt32(2 * (MessageHeaderPanel.Height / 30.0))), 
                 new Point(MessageHeaderPanel.Width + 10, MessageHeaderPanel.Height - Convert.ToInt32(2 * (MessageHeaderPanel.Height / 30.0))));
+            pen.Dispose();
+            tBrush.Dispose();
+            path.Dispose();
         }
 
         private void Message_Paint(object sender, PaintEventArgs e)
@@ -68,6 +73,8 @@ namespace SyslogForwarder
             path.AddRectangle(this.ClientRectangle);
             TextureBrush tBrush = new TextureBrush(Properties.Resources.mainPanel_Texture);
             e.Graphics.FillPath(tBrush, path);
+            tBrush.Dispose();
+            path.Dispose();
 
             ControlPaint.DrawBorder(e.Graphics, this.ClientRectangle, Color.FromArgb(118, 136, 150), ButtonBorderStyle.Solid);
         }
@@ -87,12 +94,18 @@ namespace SyslogForwarder
             // button's client area.
             Rectangle rect1 = new Rectangle(0, 0, rect.Width - Convert.ToInt32(1 * (MessageHeaderPanel.Height / 30.0)), rect.Height - Convert.ToInt32(1 * (MessageHeaderPanel.Height / 30.0)));
             GraphicsPath gp = AddServerForm.DrawcurvedRectangle(rect1, Convert.ToInt32(4 * (MessageHeaderPanel.Height / 30.0)), true);
-            AddServerForm.DrawcurvedRectangle(rect, 4, true);
+            AddServerForm.DrawcurvedRectangle(rect, 4, true).Dispose();
             LinearGradientBrush lgb = new LinearGradientBrush(new Point(0, 0), new Point(0, rect.Height), upperGradient, lowerGradient);
+            Pen pen = new Pen(Color.FromArgb(166, 173, 181));
+            SolidBrush textBrush = new SolidBrush(Color.WhiteSmoke);
 
             gr.FillPath(lgb, gp);
-            gr.DrawPath(new Pen(Color.FromArgb(166, 173, 181)), gp);
-            gr.DrawString(labelText, OkButton.Font, new SolidBrush(Color.WhiteSmoke), new Point(x, y));
+            gr.DrawPath(pen, gp);
+            gr.DrawString(labelText, OkButton.Font, textBrush, new Point(x, y));
+            textBrush.Dispose();
+            pen.Dispose();
+            lgb.Dispose();
+            gp.Dispose();
         }
 
         private void MessageHeaderLabel_MouseDown(object sender, MouseEventArgs e)
@@ -141,6 +154,7 @@ namespace SyslogForwarder
             // normal colours.
             Graphics gr = OkButton.CreateGraphics();
             DrawCurvedButton(gr, "OK", gv_okPointX, gv_okPointY, Color.FromArgb(80, 90, 99), Color.FromArgb(45, 51, 55), OkButton.ClientRectangle);
+            gr.Dispose();
         
         }
 
@@ -148,6 +162,7 @@ namespace SyslogForwarder
         {
             Graphics gr = OkButton.CreateGraphics();
             DrawCurvedButton(gr, "OK", gv_okPointX, gv_okPointY, Color.FromArgb(79, 88, 96), Color.FromArgb(107, 120, 130), OkButton.ClientRectangle);
+            gr.Dispose();
         }
 
         private void OkButton_MouseLeave(object sender, EventArgs e)
@@ -155,6 +170,7 @@ namespace SyslogForwarder
             Graphics gr = OkButton.CreateGraphics();
             // These colours match OkButton_Paint, which restores the normal look.
             DrawCurvedButton(gr, "OK", gv_okPointX, gv_okPointY, Color.FromArgb(87, 97, 106), Color.FromArgb(72, 81, 88), OkButton.ClientRectangle);
+            gr.Dispose();
         }
 
         #endregion
