@@ -42,10 +42,8 @@ namespace SyslogForwarder.Tests
             List<FileStream> locks = new[] { "hosts.txt", "Allow.txt", "Disallow.txt" }.Select(name => File.Open(Path.Combine(Ui.Dir, name), FileMode.Create, FileAccess.ReadWrite, FileShare.None)).ToList();
             try
             {
-                using (SyslogForm form = new SyslogForm())
+                using (SyslogForm form = Ui.Show())
                 {
-                    form.Show();
-                    Ui.Wait(() => Ui.Rows(form, "ForwardListTable").Count > 0 && Ui.Rows(form, "AllowListTable").Count > 0 && Ui.Rows(form, "DenyListTable").Count > 0);
                     Assert.Equal(new[] { "None/" }, Ui.Rows(form, "ForwardListTable"));
                     Assert.Equal(new[] { "From all devices" }, Ui.Rows(form, "AllowListTable"));
                     Assert.Equal(new[] { "None" }, Ui.Rows(form, "DenyListTable"));

@@ -22,6 +22,12 @@ namespace SyslogForwarder.Tests
             Write("hosts.txt", hosts);
             Write("Allow.txt", allow);
             Write("Disallow.txt", deny);
+            return Show();
+        }
+
+        /// <summary>Opens the main window on the list files as they are.</summary>
+        public static SyslogForm Show()
+        {
             SyslogForm form = new SyslogForm();
             form.Show();
             Wait(() => Rows(form, "ForwardListTable").Count > 0 && Rows(form, "AllowListTable").Count > 0 && Rows(form, "DenyListTable").Count > 0);
