@@ -609,10 +609,10 @@ namespace SyslogForwarder
             this.RefreshPicBox.TabIndex = 2;
             this.RefreshPicBox.TabStop = false;
             this.ShowToolTip.SetToolTip(this.RefreshPicBox, "Refresh syslog message");
-            this.RefreshPicBox.MouseLeave += new System.EventHandler(this.RefreshPicBoxpicBox_MouseLeave);
+            this.RefreshPicBox.MouseLeave += new System.EventHandler(this.RefreshPicBox_MouseLeave);
             this.RefreshPicBox.Click += new System.EventHandler(this.RefreshPicBox_Click);
-            this.RefreshPicBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.RefreshPicBoxpicBox_MouseDown);
-            this.RefreshPicBox.MouseHover += new System.EventHandler(this.RefreshPicBoxpicBox_MouseHover);
+            this.RefreshPicBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.RefreshPicBox_MouseDown);
+            this.RefreshPicBox.MouseHover += new System.EventHandler(this.RefreshPicBox_MouseHover);
             // 
             // ForwardAddLabel
             // 

@@ -56,7 +56,7 @@ namespace SyslogForwarder
         #region Imports for RelayServer dll
 
         [DllImport("RelayServer.dll")]
-        private static extern int syslogmain(int argc,
+        private static extern int syslogmain(int port,
                                               [MarshalAs(UnmanagedType.LPStr)]string logLoc,
                                               [MarshalAs(UnmanagedType.LPStr)]string oldFileName,
                                               [MarshalAs(UnmanagedType.LPStr)]string newFileName);
@@ -158,9 +158,8 @@ namespace SyslogForwarder
             appPath = appPath.Replace("\\", "/");
             string checkFile = appPath + "relaylog-old.out";
             string logFile = appPath + "relaylog.out";
-            // The port travels as the first argument, the one the import names argc. This thread
-            // stays inside the call until the relay ends. Any return lets the lines below run, and
-            // they always report it as a failed bind.
+            // This thread stays inside the call until the relay ends. Any return lets the lines
+            // below run, and they always report it as a failed bind.
             syslogmain(gv_portNum, appPath, checkFile, logFile);
             // This may run on the worker thread, so resetButtons marshals itself to the UI thread.
             resetButtons();
@@ -1723,17 +1722,17 @@ namespace SyslogForwarder
             gr.Dispose();
         }
 
-        private void RefreshPicBoxpicBox_MouseDown(object sender, MouseEventArgs e)
+        private void RefreshPicBox_MouseDown(object sender, MouseEventArgs e)
         {
             RefreshPicBox.Image = SyslogForwarder.Properties.Resources.refresh_pressed;
         }
 
-        private void RefreshPicBoxpicBox_MouseHover(object sender, EventArgs e)
+        private void RefreshPicBox_MouseHover(object sender, EventArgs e)
         {
             RefreshPicBox.Image = SyslogForwarder.Properties.Resources.refresh_hover;
         }
 
-        private void RefreshPicBoxpicBox_MouseLeave(object sender, EventArgs e)
+        private void RefreshPicBox_MouseLeave(object sender, EventArgs e)
         {
             RefreshPicBox.Image = SyslogForwarder.Properties.Resources.refresh_default;
         }
