@@ -94,7 +94,6 @@ namespace SyslogForwarder
             // button's client area.
             Rectangle rect1 = new Rectangle(0, 0, rect.Width - Convert.ToInt32(1 * (MessageHeaderPanel.Height / 30.0)), rect.Height - Convert.ToInt32(1 * (MessageHeaderPanel.Height / 30.0)));
             GraphicsPath gp = AddServerForm.DrawcurvedRectangle(rect1, Convert.ToInt32(4 * (MessageHeaderPanel.Height / 30.0)), true);
-            AddServerForm.DrawcurvedRectangle(rect, 4, true).Dispose();
             LinearGradientBrush lgb = new LinearGradientBrush(new Point(0, 0), new Point(0, rect.Height), upperGradient, lowerGradient);
             Pen pen = new Pen(Color.FromArgb(166, 173, 181));
             SolidBrush textBrush = new SolidBrush(Color.WhiteSmoke);
@@ -111,11 +110,10 @@ namespace SyslogForwarder
         private void MessageHeaderLabel_MouseDown(object sender, MouseEventArgs e)
         {
             gv_formMoveStatus = true;
-            Point pt = Cursor.Position;
             // This stores the cursor's offset from the form's corner in screen coordinates. With
             // the cursor at x = 500 and Left = 420 the offset is 80, so moving to 600 sets Left to
             // 520.
-            gv_mouseX = pt.X - (this.Left);
+            gv_mouseX = Cursor.Position.X - (this.Left);
             gv_mouseY = Cursor.Position.Y - (this.Top);
         }
 

@@ -124,9 +124,9 @@ namespace SyslogForwarder
                     // Text that is not numeric, or that overflows an int, throws here and lands in
                     // the catch before any thread starts. Empty text keeps the previous port: 514
                     // at first, else the last port used.
-                    if (!string.IsNullOrEmpty(PortNumberTextBox.Text.ToString()) && PortNumberTextBox.Text.ToString() != "")
+                    if (!string.IsNullOrEmpty(PortNumberTextBox.Text) && PortNumberTextBox.Text != "")
                     {
-                        gv_portNum = Convert.ToInt32(PortNumberTextBox.Text.ToString());
+                        gv_portNum = Convert.ToInt32(PortNumberTextBox.Text);
                     }
                     // syslogmain does not return while the relay runs, so it is called on its own
                     // thread to keep the UI responsive.
@@ -254,11 +254,11 @@ namespace SyslogForwarder
                                 {
                                     if (toUpdate)
                                     {
-                                        gv_forwardArrayList[0] = (addServer.ServerNameTxtBox.Text.ToString() + "/" + addServer.ServerPortTxtBox.Text.ToString());
+                                        gv_forwardArrayList[0] = (addServer.ServerNameTxtBox.Text + "/" + addServer.ServerPortTxtBox.Text);
                                     }
                                     else
                                     {
-                                        gv_forwardArrayList.Add(addServer.ServerNameTxtBox.Text.ToString() + "/" + addServer.ServerPortTxtBox.Text.ToString());
+                                        gv_forwardArrayList.Add(addServer.ServerNameTxtBox.Text + "/" + addServer.ServerPortTxtBox.Text);
                                     }
                                 }
                                 else
@@ -331,7 +331,7 @@ namespace SyslogForwarder
                         labelName.TextAlign = ContentAlignment.MiddleLeft;
                         // The text width scales with the row height. At a row height of 20 the
                         // width is 185 px; at 25 it is 185 * 25 / 20 = 231 px (integer division).
-                        labelName.Text = stringWidthCalculator(serverArr[0], labelName.Font, Convert.ToInt32(185 * gv_tempTableHeight / 20));
+                        labelName.Text = stringWidthCalculator(serverArr[0], labelName.Font, 185 * gv_tempTableHeight / 20);
                         labelName.Click += new EventHandler(ForwardListLabel_Click);
                         // The tooltip carries the full name only when the label text had to be
                         // shortened. Otherwise it is cleared.
@@ -350,7 +350,7 @@ namespace SyslogForwarder
                         labelPort.Dock = DockStyle.Fill;
                         labelPort.Size = new Size(50, 20);
                         labelPort.TextAlign = ContentAlignment.MiddleLeft;
-                        labelPort.Text = stringWidthCalculator(serverArr[1], labelPort.Font, Convert.ToInt32(60 * gv_tempTableHeight / 20));
+                        labelPort.Text = stringWidthCalculator(serverArr[1], labelPort.Font, 60 * gv_tempTableHeight / 20);
                         labelPort.Click += new EventHandler(ForwardListLabel_Click);
                         if (String.Compare(labelPort.Text, serverArr[1], true) != 0)
                         {
@@ -391,12 +391,12 @@ namespace SyslogForwarder
                     // AddServerForm is reused in name-only mode. Its height and the OK/Cancel
                     // positions scale with FormHeaderPanel.Height / 45, the design header height.
                     // For example, a 56 px header gives a height of 120 * 56 / 45 = 149.
-                    addServer.Size = new Size(addServer.Width, Convert.ToInt32(120 * FormHeaderPanel.Height / 45));
+                    addServer.Size = new Size(addServer.Width, 120 * FormHeaderPanel.Height / 45);
                     addServer.ServerPortLabel.Visible = false;
                     addServer.ServerPortTxtBox.Visible = false;
                     addServer.ServerNameLabel.TextAlign = ContentAlignment.MiddleRight;
-                    addServer.AddServerOkButton.Location = new Point(Convert.ToInt32(75 * FormHeaderPanel.Height / 45), Convert.ToInt32(85 * FormHeaderPanel.Height / 45));
-                    addServer.AddServerCanButton.Location = new Point(Convert.ToInt32(165 * FormHeaderPanel.Height / 45), Convert.ToInt32(85 * FormHeaderPanel.Height / 45));
+                    addServer.AddServerOkButton.Location = new Point(75 * FormHeaderPanel.Height / 45, 85 * FormHeaderPanel.Height / 45);
+                    addServer.AddServerCanButton.Location = new Point(165 * FormHeaderPanel.Height / 45, 85 * FormHeaderPanel.Height / 45);
                     addServer.AddHeaderLabel.Text = " Receive SysLogs from Device";
                     addServer.ServerNameLabel.Text = "Device Name   ";
                     if (addServer.ShowDialog(this) == DialogResult.OK)
@@ -428,11 +428,11 @@ namespace SyslogForwarder
                             {
                                 if (toUpdate)
                                 {
-                                    gv_allowArrayList[0] = addServer.ServerNameTxtBox.Text.ToString();
+                                    gv_allowArrayList[0] = addServer.ServerNameTxtBox.Text;
                                 }
                                 else
                                 {
-                                    gv_allowArrayList.Add(addServer.ServerNameTxtBox.Text.ToString());
+                                    gv_allowArrayList.Add(addServer.ServerNameTxtBox.Text);
                                 }
                             }
                             gv_allowFlag = true;
@@ -483,7 +483,7 @@ namespace SyslogForwarder
                         nameLabel.Dock = DockStyle.Fill;
                         nameLabel.Size = new Size(150, 20);
                         nameLabel.TextAlign = ContentAlignment.MiddleLeft;
-                        nameLabel.Text = stringWidthCalculator(tempServerName, nameLabel.Font, Convert.ToInt32(270 * gv_tempTableHeight / 20));
+                        nameLabel.Text = stringWidthCalculator(tempServerName, nameLabel.Font, 270 * gv_tempTableHeight / 20);
                         nameLabel.Click += new EventHandler(AllowListLabel_Click);
                         if (String.Compare(nameLabel.Text, tempServerName, true) != 0)
                         {
@@ -519,12 +519,12 @@ namespace SyslogForwarder
                 if (StartButton.Enabled)
                 {
                     AddServerForm addServer = new AddServerForm();
-                    addServer.Size = new Size(addServer.Width, Convert.ToInt32(120 * FormHeaderPanel.Height / 45));
+                    addServer.Size = new Size(addServer.Width, 120 * FormHeaderPanel.Height / 45);
                     addServer.ServerPortLabel.Visible = false;
                     addServer.ServerPortTxtBox.Visible = false;
                     addServer.ServerNameLabel.TextAlign = ContentAlignment.MiddleRight;
-                    addServer.AddServerOkButton.Location = new Point(Convert.ToInt32(75 * FormHeaderPanel.Height / 45), Convert.ToInt32(85 * FormHeaderPanel.Height / 45));
-                    addServer.AddServerCanButton.Location = new Point(Convert.ToInt32(165 * FormHeaderPanel.Height / 45), Convert.ToInt32(85 * FormHeaderPanel.Height / 45));
+                    addServer.AddServerOkButton.Location = new Point(75 * FormHeaderPanel.Height / 45, 85 * FormHeaderPanel.Height / 45);
+                    addServer.AddServerCanButton.Location = new Point(165 * FormHeaderPanel.Height / 45, 85 * FormHeaderPanel.Height / 45);
                     addServer.AddHeaderLabel.Text = " Block SysLogs from Device";
                     addServer.ServerNameLabel.Text = "Device Name   ";
                     if (addServer.ShowDialog(this) == DialogResult.OK)
@@ -554,11 +554,11 @@ namespace SyslogForwarder
                             {
                                 if (toUpdate)
                                 {
-                                    gv_denyArrayList[0] = addServer.ServerNameTxtBox.Text.ToString();
+                                    gv_denyArrayList[0] = addServer.ServerNameTxtBox.Text;
                                 }
                                 else
                                 {
-                                    gv_denyArrayList.Add(addServer.ServerNameTxtBox.Text.ToString());
+                                    gv_denyArrayList.Add(addServer.ServerNameTxtBox.Text);
                                 }
                             }
                             gv_denyFlag = true;
@@ -608,7 +608,7 @@ namespace SyslogForwarder
                         nameLabel.Dock = DockStyle.Fill;
                         nameLabel.Size = new Size(160, 20);
                         nameLabel.TextAlign = ContentAlignment.MiddleLeft;
-                        nameLabel.Text = stringWidthCalculator(tempServerName, nameLabel.Font, Convert.ToInt32(270 * gv_tempTableHeight / 20));
+                        nameLabel.Text = stringWidthCalculator(tempServerName, nameLabel.Font, 270 * gv_tempTableHeight / 20);
                         nameLabel.Click += new EventHandler(DenyListLabel_Click);
                         if (String.Compare(nameLabel.Text, tempServerName, true) != 0)
                         {
@@ -1204,7 +1204,6 @@ namespace SyslogForwarder
             // Lengths throughout the painting are multiplied by FormHeaderPanel.Height / 45d, the
             // header's scale against its 45 px design height, so lines and corners follow font
             // scaling.
-            Rectangle mainRect = new Rectangle(1, 1, this.Width - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d)), this.Height - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d)));
 
             // A separator line is drawn two scaled pixels above the status panel.
             Pen pen = new Pen(Color.FromArgb(118, 136, 150));
@@ -1226,7 +1225,6 @@ namespace SyslogForwarder
         {
             Rectangle rectpath = new Rectangle(0, 0, rect.Width - Convert.ToInt32(1 * (FormHeaderPanel.Height / 45d)), rect.Height - Convert.ToInt32(1 * (FormHeaderPanel.Height / 45d)));
             GraphicsPath path = AddServerForm.DrawcurvedRectangle(rectpath, Convert.ToInt32(4 * (FormHeaderPanel.Height / 45d)), true);
-            GraphicsPath region = AddServerForm.DrawcurvedRectangle(rect, 4, true);
 
             LinearGradientBrush lgb = new LinearGradientBrush(new Point(0, 0), new Point(0, rect.Height), upperGradient, lowerGradient);
             Pen pen = new Pen(Color.FromArgb(166, 173, 181));
@@ -1237,7 +1235,6 @@ namespace SyslogForwarder
             textBrush.Dispose();
             pen.Dispose();
             lgb.Dispose();
-            region.Dispose();
             path.Dispose();
         }
 
@@ -1399,11 +1396,10 @@ namespace SyslogForwarder
         private void FormHeaderPanel_MouseDown(object sender, MouseEventArgs e)
         {
             gv_formMoveStatus = true;
-            Point p = Cursor.Position;
             // The form has no border, so dragging the header moves the window. The cursor's offset
             // from the window's top-left corner is kept, and each move places the corner at cursor
             // minus that offset.
-            gv_mouseX = p.X - Left;
+            gv_mouseX = Cursor.Position.X - Left;
             gv_mouseY = Cursor.Position.Y - Top;
         }
 
@@ -1426,8 +1422,7 @@ namespace SyslogForwarder
             // The header label fills most of the header, so it needs its own drag handlers, or
             // presses on it would not move the window.
             gv_formMoveStatus = true;
-            Point p = Cursor.Position;
-            gv_mouseX = p.X - Left;
+            gv_mouseX = Cursor.Position.X - Left;
             gv_mouseY = Cursor.Position.Y - Top;
         }
 
@@ -1466,7 +1461,7 @@ namespace SyslogForwarder
             path.AddRectangle(PortNumberPanel.ClientRectangle);
             e.Graphics.FillPath(tBrush, path);
             path.Dispose();
-            path = AddServerForm.DrawcurvedRectangle(mainRect, Convert.ToInt32(2 * Convert.ToInt32((FormHeaderPanel.Height / 45d))), true);
+            path = AddServerForm.DrawcurvedRectangle(mainRect, 2 * Convert.ToInt32(FormHeaderPanel.Height / 45d), true);
             Pen pen = new Pen(Color.FromArgb(118, 136, 150));
             e.Graphics.DrawPath(pen, path);
             e.Graphics.DrawRectangle(pen, PortNumberTextBox.Location.X - 1, PortNumberTextBox.Location.Y - 1, PortNumberTextBox.Width + 2, PortNumberTextBox.Height + 2);
@@ -1762,7 +1757,7 @@ namespace SyslogForwarder
             long msgCount = returnprocessedmessage();
             // The width is 190 px at a row height of 20 and scales with it. The full count goes
             // into the tooltip when the text is cut.
-            StatusLabel.Text = stringWidthCalculator("Total message received " + msgCount, StatusLabel.Font, (Convert.ToInt32(190 * gv_tempTableHeight / 20)));
+            StatusLabel.Text = stringWidthCalculator("Total message received " + msgCount, StatusLabel.Font, 190 * gv_tempTableHeight / 20);
             if (String.Compare(StatusLabel.Text, "Total message received " + msgCount, true) != 0)
             {
                 ShowToolTip.SetToolTip(StatusLabel, "Total message received " + msgCount);
@@ -1781,7 +1776,7 @@ namespace SyslogForwarder
                 if (!StartButton.Enabled)
                 {
                     long msgCount = returnprocessedmessage();
-                    StatusLabel.Text = stringWidthCalculator("Total message received " + msgCount, StatusLabel.Font, (Convert.ToInt32(190 * gv_tempTableHeight / 20)));
+                    StatusLabel.Text = stringWidthCalculator("Total message received " + msgCount, StatusLabel.Font, 190 * gv_tempTableHeight / 20);
                     if (String.Compare(StatusLabel.Text, "Total message received " + msgCount, true) != 0)
                     {
                         ShowToolTip.SetToolTip(StatusLabel, "Total message received " + msgCount);
