@@ -834,14 +834,13 @@ namespace SyslogForwarder
 
         private delegate void LoadAllowServer();
         /// <summary>
-        /// The same pattern as LoadForwardList, for the allow list and Allow.txt. The delegate type
-        /// differs in name only; the signature matches.
+        /// The same pattern as LoadForwardList, for the allow list and Allow.txt.
         /// </summary>
         public void LoadAllowList()
         {
             if (this.InvokeRequired)
             {
-                LoadForwardServer lds = LoadAllowList;
+                LoadAllowServer lds = LoadAllowList;
                 this.Invoke(lds);
                 return;
             }
@@ -901,7 +900,7 @@ namespace SyslogForwarder
         {
             if (this.InvokeRequired)
             {
-                LoadForwardServer lds = LoadDenyList;
+                LoadDenyServer lds = LoadDenyList;
                 this.Invoke(lds);
                 return;
             }
