@@ -5,7 +5,7 @@ using Xunit;
 
 namespace SyslogForwarder.Tests
 {
-    /// <summary>Jobs J1-J7: the three lists, read at Load, added to and deleted from.</summary>
+    /// <summary>The three lists, read at Load, added to and deleted from.</summary>
     [Collection("Ui")]
     public class ListTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace SyslogForwarder.Tests
 {
-    /// <summary>Jobs J8-J12: the relay started, counted, stopped and logged through the form.</summary>
+    /// <summary>The relay started, counted, stopped and logged through the form.</summary>
     [Collection("Ui")]
     public class RelayTests
     {

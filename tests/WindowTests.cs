@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SyslogForwarder.Tests
 {
-    /// <summary>Jobs J13-J15: links, the borderless window and the Message dialog.</summary>
+    /// <summary>Links, the borderless window and the Message dialog.</summary>
     [Collection("Ui")]
     public class WindowTests
     {
