@@ -1203,7 +1203,6 @@ namespace SyslogForwarder
             // Lengths throughout the painting are multiplied by FormHeaderPanel.Height / 45d, the
             // header's scale against its 45 px design height, so lines and corners follow font
             // scaling.
-
             // A separator line is drawn two scaled pixels above the status panel.
             Pen pen = new Pen(Color.FromArgb(118, 136, 150));
             e.Graphics.DrawLine(pen, new Point(StatusPanel.Location.X, StatusPanel.Location.Y - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))), new Point(StatusPanel.Width, StatusPanel.Location.Y - Convert.ToInt32(2 * (FormHeaderPanel.Height / 45d))));
